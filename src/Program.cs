@@ -21,8 +21,7 @@ namespace Energe_Demand_CRT5000
                 Application.EnableVisualStyles();
                 // Must run before any form is created.
                 Application.SetCompatibleTextRenderingDefault(false);
-                MDI_main form = new MDI_main();
-                Application.Run(form);
+                Application.Run(new MDI_main());
                 mutex.ReleaseMutex();
             }
             else
